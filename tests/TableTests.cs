@@ -1,0 +1,114 @@
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Blaze_APP.Tests
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Windows.Forms;
+    using Xunit;
+
+    /// <summary>
+    /// Drives the forms as a user does: controls found by name, buttons clicked, every window
+    /// that opens during a click handed on or closed.
+    /// </summary>
+    public class TableTests
+    {
+        private class Cards : Random
+        {
+            private readonly Queue<int> cards;
+
+            public Cards(params int[] cards)
+            {
+                this.cards = new Queue<int>(cards);
+            }
+
+            public override int Next(int minValue, int maxValue)
+            {
+                return this.cards.Dequeue();
+            }
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        private static List<Form> Click(Form form, string button, Action<Form> opened = null)
+        {
+            List<Form> seen = new List<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !seen.Contains(f));
+                if (dialog != null)
+                {
+                    seen.Add(dialog);
+                    (opened ?? (f => f.Close()))(dialog);
+                }
+            };
+            timer.Start();
+            Find<Button>(form, button).PerformClick();
+            timer.Dispose();
+            return seen;
+        }
+
+        /// <summary>Opens the table at a balance of 100, with the stake typed and the cards to come.</summary>
+        private static Blackjack Table(string stake, params int[] cards)
+        {
+            variaveis.saldo = 100;
+            Blackjack.carta1 = Blackjack.carta2 = new Cards(cards);
+            Blackjack table = new Blackjack();
+            table.Show();
+            Find<TextBox>(table, "txtAposta").Text = stake;
+            return table;
+        }
+
+        [Fact]
+        public void MainPageOpensTheTableAndVoltarOpensMainPage()
+        {
+            variaveis.saldo = 100;
+            MainPage main = new MainPage();
+            main.Show();
+            string saldo = null;
+            List<Form> back = null;
+            List<Form> opened = Click(main, "bttBlackjack", table =>
+            {
+                saldo = Find<Label>(table, "lblSaldo").Text;
+                back = Click(table, "bttVoltar");
+            });
+            Assert.IsType<Blackjack>(Assert.Single(opened));
+            Assert.Equal("100", saldo);
+            Assert.IsType<MainPage>(Assert.Single(back));
+            Assert.False(main.Visible);
+        }
+
+        [Fact]
+        public void ApostarTakesTheStakeAndDealsBothHands()
+        {
+            Blackjack table = Table("10", 10, 5, 9, 7);
+            Assert.Empty(Click(table, "bttApostar"));
+            Assert.Equal(90, variaveis.saldo);
+            Assert.Equal("90", Find<Label>(table, "lblSaldo").Text);
+            Assert.Equal("15", Find<Label>(table, "txtPlayer").Text);
+            Assert.Equal("9 + ?", Find<Label>(table, "txtDealer").Text);
+            Assert.True(Find<Button>(table, "bttPedir").Enabled && Find<Button>(table, "bttParar").Enabled);
+            Assert.False(Find<Button>(table, "bttApostar").Enabled || Find<Button>(table, "bttVoltar").Enabled);
+            table.Close();
+        }
+
+        [Theory]
+        [InlineData("")]
+        [InlineData("101")]
+        public void ApostarRefusesAnEmptyStakeOrOneAboveTheBalance(string stake)
+        {
+            Blackjack table = Table(stake);
+            Assert.Single(Click(table, "bttApostar"));
+            Assert.Equal(100, variaveis.saldo);
+            Assert.Equal("100", Find<Label>(table, "lblSaldo").Text);
+            Assert.True(Find<Button>(table, "bttApostar").Enabled);
+            Assert.False(Find<Button>(table, "bttPedir").Enabled);
+            table.Close();
+        }
+    }
+}
