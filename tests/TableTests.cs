@@ -64,6 +64,16 @@ namespace Blaze_APP.Tests
             return table;
         }
 
+        private static void AssertSettled(Blackjack table, List<Form> messages, double saldo)
+        {
+            Assert.Single(messages);
+            Assert.Equal(saldo, variaveis.saldo);
+            Assert.Equal(saldo.ToString(), Find<Label>(table, "lblSaldo").Text);
+            Assert.True(Find<Button>(table, "bttApostar").Enabled && Find<Button>(table, "bttVoltar").Enabled);
+            Assert.False(Find<Button>(table, "bttPedir").Enabled || Find<Button>(table, "bttParar").Enabled);
+            table.Close();
+        }
+
         [Fact]
         public void MainPageOpensTheTableAndVoltarOpensMainPage()
         {
@@ -109,6 +119,45 @@ namespace Blaze_APP.Tests
             Assert.True(Find<Button>(table, "bttApostar").Enabled);
             Assert.False(Find<Button>(table, "bttPedir").Enabled);
             table.Close();
+        }
+
+        [Theory]
+        [InlineData(new[] { 11, 10, 9, 7 }, 102)]
+        [InlineData(new[] { 9, 7, 11, 10 }, 99)]
+        [InlineData(new[] { 11, 10, 11, 10 }, 100)]
+        public void OpeningTwentyOnesAreSettledOnApostar(int[] cards, double saldo)
+        {
+            Blackjack table = Table("1", cards);
+            List<Form> messages = Click(table, "bttApostar");
+            Assert.Equal((cards[2] + cards[3]).ToString(), Find<Label>(table, "txtDealer").Text);
+            AssertSettled(table, messages, saldo);
+        }
+
+        [Fact]
+        public void PedirAddsACardAndPastTwentyOneTheStakeIsLost()
+        {
+            Blackjack table = Table("10", 10, 5, 9, 7, 4, 8);
+            Click(table, "bttApostar");
+            Assert.Empty(Click(table, "bttPedir"));
+            Assert.Equal("19", Find<Label>(table, "txtPlayer").Text);
+            Assert.True(Find<Button>(table, "bttPedir").Enabled);
+            List<Form> messages = Click(table, "bttPedir");
+            Assert.Equal("27", Find<Label>(table, "txtPlayer").Text);
+            AssertSettled(table, messages, 90);
+        }
+
+        [Theory]
+        [InlineData(new[] { 10, 8, 9, 5, 10 }, "24", 110)]
+        [InlineData(new[] { 10, 8, 10, 7 }, "17", 110)]
+        [InlineData(new[] { 10, 8, 10, 8 }, "18", 100)]
+        [InlineData(new[] { 10, 8, 9, 5, 2, 3 }, "19", 90)]
+        public void PararLetsTheDealerDrawBelowSeventeenAndSettles(int[] cards, string dealer, double saldo)
+        {
+            Blackjack table = Table("10", cards);
+            Click(table, "bttApostar");
+            List<Form> messages = Click(table, "bttParar");
+            Assert.Equal(dealer, Find<Label>(table, "txtDealer").Text);
+            AssertSettled(table, messages, saldo);
         }
     }
 }
