@@ -37,19 +37,20 @@ namespace Blaze_APP.Tests
         private static List<Form> Click(Form form, string button, Action<Form> opened = null)
         {
             List<Form> seen = new List<Form>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            using (Timer timer = new Timer { Interval = 50 })
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !seen.Contains(f));
-                if (dialog != null)
+                timer.Tick += (s, e) =>
                 {
-                    seen.Add(dialog);
-                    (opened ?? (f => f.Close()))(dialog);
-                }
-            };
-            timer.Start();
-            Find<Button>(form, button).PerformClick();
-            timer.Dispose();
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !seen.Contains(f));
+                    if (dialog != null)
+                    {
+                        seen.Add(dialog);
+                        (opened ?? (f => f.Close()))(dialog);
+                    }
+                };
+                timer.Start();
+                Find<Button>(form, button).PerformClick();
+            }
             return seen;
         }
 
