@@ -52,14 +52,13 @@ namespace Blaze_APP
 
         private void bttApostar_Click(object sender, EventArgs e)
         {
-            // An empty stake field becomes 0 here; any other text goes to double.Parse. An empty
-            // field is rejected just below.
-            Blackjack.aposta = this.txtAposta.Text == "" ? 0.0 : double.Parse(this.txtAposta.Text);
+            // A stake that is empty, not a number or negative is rejected just below.
+            bool valida = double.TryParse(this.txtAposta.Text, out Blackjack.aposta) && Blackjack.aposta >= 0;
             Blackjack.maoplayer = 0;
             Blackjack.maodealer = 0;
             Blackjack.carta1dealer = 0;
 
-            if (!(this.txtAposta.Text == ""))
+            if (valida)
             {
                 if (variaveis.saldo >= Blackjack.aposta)
                 {

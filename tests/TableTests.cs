@@ -111,7 +111,9 @@ namespace Blaze_APP.Tests
         [Theory]
         [InlineData("")]
         [InlineData("101")]
-        public void ApostarRefusesAnEmptyStakeOrOneAboveTheBalance(string stake)
+        [InlineData("-50")]
+        [InlineData("abc")]
+        public void ApostarRefusesAStakeThatIsEmptyAboveTheBalanceNegativeOrNotANumber(string stake)
         {
             Blackjack table = Table(stake);
             Assert.Single(Click(table, "bttApostar"));
