@@ -103,7 +103,6 @@ namespace Blaze_APP
                     else if (Blackjack.maodealer == 21 && Blackjack.maoplayer != 21)
                     {
                         this.txtDealer.Text = Blackjack.maodealer.ToString();
-                        this.txtDealer.Text = 21.ToString();
                         MessageBox.Show("Blackjack para o dealer! Você perdeu R$" + Blackjack.aposta.ToString());
                         this.bttApostar.Enabled = true;
                         this.bttPedir.Enabled = false;
@@ -113,7 +112,6 @@ namespace Blaze_APP
                     else if (Blackjack.maodealer == 21 && Blackjack.maoplayer == 21)
                     {
                         this.txtDealer.Text = Blackjack.maodealer.ToString();
-                        this.txtDealer.Text = 21.ToString();
                         MessageBox.Show("Empate! Sua aposta será extornada!");
                         // On a tie, adding the stake back restores the balance to what it was
                         // before the bet.
